@@ -364,5 +364,16 @@ namespace CEPLAN1Lib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void BltSymbolxyEx(int hWnd, int lSymbol, int lx, int ly, int lFontInx);
     }
+    
+    /// <summary>
+    /// Coclass interface of CePlan1Class: _DCePlan1 and its events under the Guid of _DCePlan1, so
+    /// that a caller's new CePlan1() creates CePlan1Class.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("5F913987-FEE6-11D2-BFD1-000000000000")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CePlan1Class))]
+    public interface CePlan1 : _DCePlan1, _DCePlan1Events_Event
+    {
+    }
 }
 #pragma warning restore 1591

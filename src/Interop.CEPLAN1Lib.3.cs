@@ -70,6 +70,31 @@ namespace CEPLAN1Lib
     }
     
     /// <summary>
+    /// Managed events of _DCePlan1Events. ComEventInterface has the runtime create the provider,
+    /// with the control as its container, when a handler is first added to the control.
+    /// </summary>
+    [ComEventInterface(typeof(_DCePlan1Events), typeof(_DCePlan1Events_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DCePlan1Events_Event
+    {
+        
+        event _DCePlan1Events_RedrawCompleteEventHandler RedrawComplete;
+        
+        event _DCePlan1Events_MyClick2EventHandler MyClick2;
+        
+        event _DCePlan1Events_KeyPressEventHandler KeyPress;
+        
+        event _DCePlan1Events_MyDblClick2EventHandler MyDblClick2;
+        
+        event _DCePlan1Events_ProgressEventHandler Progress;
+        
+        event _DCePlan1Events_myRClickEventHandler myRClick;
+        
+        event _DCePlan1Events_BitmapRegenCompleteEventHandler BitmapRegenComplete;
+    }
+    
+    /// <summary>
     /// These delegates are ComVisible(false) because they exist only for managed subscribers, and
     /// each signature must match its interface method exactly.
     /// </summary>

@@ -267,5 +267,22 @@ namespace CEPLAN1Lib
 		[DispId(0x2e)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public extern virtual void BltSymbolxyEx(int hWnd, int lSymbol, int lx, int ly, int lFontInx);
+
+		/// <summary>
+		/// The events of _DCePlan1Events_Event; the control raises them through the provider.
+		/// </summary>
+		public extern virtual event _DCePlan1Events_RedrawCompleteEventHandler RedrawComplete;
+
+		public extern virtual event _DCePlan1Events_MyClick2EventHandler MyClick2;
+
+		public extern virtual event _DCePlan1Events_KeyPressEventHandler KeyPress;
+
+		public extern virtual event _DCePlan1Events_MyDblClick2EventHandler MyDblClick2;
+
+		public extern virtual event _DCePlan1Events_ProgressEventHandler Progress;
+
+		public extern virtual event _DCePlan1Events_myRClickEventHandler myRClick;
+
+		public extern virtual event _DCePlan1Events_BitmapRegenCompleteEventHandler BitmapRegenComplete;
 	}
 }
