@@ -74,7 +74,7 @@ namespace CEPLAN1Lib {
         
         /// <summary>
         /// Unadvises every sink still held and releases the connection point, never the container.
-        /// As the provider's finalizer it lets no exception out, and it clears both fields.
+        /// It lets no exception out, and it clears both fields.
         /// </summary>
         public void Finalize() {
             lock (this) {

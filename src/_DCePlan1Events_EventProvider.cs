@@ -366,8 +366,8 @@ namespace CEPLAN1Lib {
         }
         
         public void Dispose() {
-            // Calls Finalize directly and then suppresses finalization, so the runtime does not
-            // call the finalizer again for this object.
+            // Calls Finalize directly. Finalize here is an ordinary method, not a finalizer, so
+            // SuppressFinalize has nothing to suppress.
             Finalize();
             System.GC.SuppressFinalize(this);
         }
