@@ -32,7 +32,7 @@ namespace CEPLAN1Lib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            System.Guid shdocvwEvents = new System.Guid(new byte[] {
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
                         136,
                         57,
                         145,
@@ -49,7 +49,7 @@ namespace CEPLAN1Lib {
                         0,
                         0,
                         0});
-            m_ConnectionPointContainer.FindConnectionPoint(ref shdocvwEvents, out tmpConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
