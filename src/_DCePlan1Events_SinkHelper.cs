@@ -28,11 +28,11 @@ namespace CEPLAN1Lib {
                 return;
             }
         }
-        public void MyClick2(int button, double x, double y, double z, ref object tag, int shift, int flags) {
+        public void MyClick2(int lPtNum, double x, double y, double z, ref object varCode, int lSnapOverlay, int lStatus) {
             if ((m_MyClick2Delegate != null)) {
-                // The tag argument is passed by reference, so a value the handler assigns reaches
-                // the caller when this method returns.
-                m_MyClick2Delegate(button, x, y, z, ref tag, shift, flags);
+                // varCode is passed by reference, so a value the handler assigns reaches the
+                // caller when this method returns.
+                m_MyClick2Delegate(lPtNum, x, y, z, ref varCode, lSnapOverlay, lStatus);
                 return;
             }
         }
