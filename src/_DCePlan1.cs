@@ -8,7 +8,7 @@ namespace CEPLAN1Lib
     /// <summary>
     /// Dispatch-only view of the control. Every call goes through IDispatch::Invoke and is bound by
     /// the DispId on each member, not by its position in this interface. Members can therefore be
-    /// reordered or removed here without breaking callers. Changing a DispId, or the Guid above,
+    /// reordered or removed here without breaking callers. Changing a DispId, or the Guid below,
     /// makes calls fail at run time instead of at compile time.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("5F913987-FEE6-11D2-BFD1-000000000000")]
